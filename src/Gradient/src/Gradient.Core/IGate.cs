@@ -1,0 +1,7 @@
+namespace GenerativeDesign.Dynamo.Interfaces
+{
+    public interface IGate
+    {
+        bool Value { get; set; }
+    }
+}

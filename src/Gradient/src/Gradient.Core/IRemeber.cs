@@ -1,0 +1,7 @@
+namespace GenerativeDesign.Dynamo.Interfaces
+{
+    public interface IRemember
+    {
+        string Cache { get; set; }
+    }
+}
