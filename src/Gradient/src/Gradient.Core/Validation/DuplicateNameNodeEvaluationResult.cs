@@ -32,9 +32,8 @@ namespace GenerativeDesign.Dynamo.Interfaces.Validation
         {
             this.Status = status;
             this.Name = name;
-            var hashSet = new HashSet<string>(ids);
-            this.Ids = hashSet;
-            foreach (string id in hashSet)
+            this.Ids = new HashSet<string>(ids);
+            foreach (string id in this.Ids)
             {
                 this.queue.Enqueue(id);
             }
